@@ -341,6 +341,28 @@ namespace ElnoRo
         int SetPackageSize(int nSize);
     }
 
+    [ComImport]
+    [GuidAttribute("0A49EC6E-5544-40B6-82C5-70402A4A2550")]
+    [CoClass(typeof(QUARATROCameraClass))]
+    public interface QUARATROCamera : _DVTGECamera, _DVTGECameraEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DVTGECameraEvents), typeof(_DVTGECameraEvents_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface _DVTGECameraEvents_Event
+    {
+        
+        event _DVTGECameraEvents_OnDeviceFinishedAEEventHandler OnDeviceFinishedAE;
+        
+        event _DVTGECameraEvents_OnDeviceFinishedSnapEventHandler OnDeviceFinishedSnap;
+        
+        event _DVTGECameraEvents_OnDeviceFrameEventEventHandler OnDeviceFrameEvent;
+        
+        event _DVTGECameraEvents_OnDeviceTrgFrameEventEventHandler OnDeviceTrgFrameEvent;
+    }
+
     /// <summary>
     /// Handler delegates mirror the methods of _DVTGECameraEvents one to one. Their parameter lists
     /// must stay identical to the event interface, or the event cannot be raised into them.

@@ -184,5 +184,13 @@ namespace ElnoRo
         public virtual extern int SetDoCorrecting(bool b);
         [DispId(70), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int SetPackageSize(int nSize);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVTGECameraEvents_OnDeviceFinishedAEEventHandler OnDeviceFinishedAE;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVTGECameraEvents_OnDeviceFinishedSnapEventHandler OnDeviceFinishedSnap;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVTGECameraEvents_OnDeviceFrameEventEventHandler OnDeviceFrameEvent;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVTGECameraEvents_OnDeviceTrgFrameEventEventHandler OnDeviceTrgFrameEvent;
     }
 }
