@@ -544,7 +544,7 @@ namespace GarsaLix
         private void textBox_DataSet_KeyDown(object sender, KeyEventArgs e)
         {
             // Only the Enter key applies the value. Other keys just edit the text.
-            if (((Keys)e.KeyCode).ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (m_pCamera == null)
                     return;
@@ -563,7 +563,7 @@ namespace GarsaLix
         }
         private void textBox_TriggerDelayTime_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((Keys)e.KeyCode).ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (m_pCamera == null)
                     return;
@@ -581,7 +581,7 @@ namespace GarsaLix
         }
         private void textBox_Expouse_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((Keys)e.KeyCode).ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (m_pCamera == null)
                     return;
@@ -717,7 +717,7 @@ namespace GarsaLix
         }
         private void textBox_PackageSize_KeyDown(object sender, KeyEventArgs e)
         {
-            if (((Keys)e.KeyCode).ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 if (m_pCamera == null)
                     return;
