@@ -1243,11 +1243,10 @@ namespace GarsaLix
 
         public int SetTriggerDelayTime(int nTime)
         {
-            // Converts the caller's value into driver units by multiplying by 1,000,000 and
-            // dividing by 20, so an input of 1 becomes 50000 and an input of 10 becomes 500000.
-            // The int product overflows for inputs above 2147, so callers should keep the value at
-            // or below that.
-            m_TriggerDelayTime = nTime * 1000000 / 20;
+            // Converts the caller's value into driver units by multiplying by 1,000,000 / 20,
+            // so an input of 1 becomes 50000 and an input of 10 becomes 500000. Dividing the
+            // constant first keeps the product in int up to 42949 ms, above the box's 40000.
+            m_TriggerDelayTime = nTime * (1000000 / 20);
 
             return DllFunction.QUARATRO_SetTriggerDelayTime(m_nIndex, m_TriggerDelayTime);
         }

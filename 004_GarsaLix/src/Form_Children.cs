@@ -122,10 +122,10 @@ namespace GarsaLix
                             strTypeName = "VT-EXGM2000GS";
                             break;
                         case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130MG:
-                            strTypeName = "VT-EXGC1300GS";
+                            strTypeName = "VT-EXGM1300GS";
                             break;
                         case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130CG:
-                            strTypeName = "VT-EXGM1300GS";
+                            strTypeName = "VT-EXGC1300GS";
                             break;
                         case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130M_NI:
                             strTypeName = "VT-EXGM1300GS(NIR)";
@@ -272,24 +272,24 @@ namespace GarsaLix
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130C:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130M:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_300C:
-                        comboBox_CapMode.Items.Remove(2);//抗闪烁
+                        comboBox_CapMode.Items.RemoveAt(2);//抗闪烁
                         break;
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_120CG:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_120MG:
                         numericUpDown_Gain.Minimum = 1;
                         numericUpDown_Gain.Maximum = 255;
-                        comboBox_CapMode.Items.Remove(2);//抗闪烁
+                        comboBox_CapMode.Items.RemoveAt(2);//抗闪烁
                         break;
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130MG:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130M_NI:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_200MG:
                         numericUpDown_Gain.Minimum = 0;
                         numericUpDown_Gain.Maximum = 255;
-                        comboBox_CapMode.Items.Remove(2);//抗闪烁
+                        comboBox_CapMode.Items.RemoveAt(2);//抗闪烁
                         break;
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_130CG:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_200CG:
-                        comboBox_CapMode.Items.Remove(2);
+                        comboBox_CapMode.Items.RemoveAt(2);
                         numericUpDown_GainG.Enabled = false;
                         numericUpDown_GainB.Minimum = 1;
                         numericUpDown_GainB.Maximum = 511;
@@ -302,10 +302,10 @@ namespace GarsaLix
                         break;
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_500C:
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_500M:
-                        comboBox_CapMode.Items.Remove(2);
+                        comboBox_CapMode.Items.RemoveAt(2);
                         break;
                     case QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CMOS_1400C:
-                        comboBox_CapMode.Items.Remove(2);
+                        comboBox_CapMode.Items.RemoveAt(2);
                         break;
                 }
                 // Each SelectedIndex assignment fires its handler, which writes the value back to

@@ -155,6 +155,11 @@ namespace GarsaLix
             CVTGE_Camera.s_nCurIdx = toolStripComboBox_Index.SelectedIndex;
         }
 
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void Form_Main_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Pairs with the init in Form_Main_Load and runs once, after the main window has
