@@ -189,7 +189,9 @@ namespace Tests
         {
             Form_Children child = Link(CMOS_130CG, live: true);
             Assert.True(Button(child, "Video_Start").Checked);
-            Pump(1500);
+            Stopwatch watch = Stopwatch.StartNew();
+            while (Tool(child, "toolStripLabel_Frame").Text.StartsWith("Camera -> 0.0") && watch.ElapsedMilliseconds < 5000)
+                Pump(50);
             Assert.Matches(@"^Camera -> [1-9][0-9]*\.[0-9]F/s \| NIC -> [1-9][0-9]*\.[0-9]F/s$", Tool(child, "toolStripLabel_Frame").Text);
 
             Tool(child, "Video_Stop").PerformClick();
