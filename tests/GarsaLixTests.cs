@@ -352,7 +352,7 @@ namespace Tests
         }
 
         [Fact]
-        public void LinkSettings_ReachTheCamera()
+        public void LinkSettings_ReachTheCamera_EnterBoxesClampedToTheirRanges()
         {
             Form_Children child = Link(CMOS_130CG);
             int value = 0;
@@ -360,19 +360,9 @@ namespace Tests
             Get<CheckBox>(child, "checkBox_Dog").Checked = false;
             DllFunction.QUARATRO_GetWatchdogState(0, ref watchdog);
             Assert.False(watchdog);
-            Enter(child, "textBox_DataSet", "100");
-            DllFunction.QUARATRO_GetPackageDelayTime(0, ref value);
-            Assert.Equal(100, value);
             Enter(child, "textBox_PackageSize", "3000");
             DllFunction.QUARATRO_GetPackageSize(0, ref value);
             Assert.Equal(3000, value);
-        }
-
-        [Fact]
-        public void EnterBoxes_ApplyOnlyOnEnter_ClampedToTheirRanges()
-        {
-            Form_Children child = Link(CMOS_130CG);
-            int value = 0;
             Enter(child, "textBox_DataSet", "200", Keys.A);
             DllFunction.QUARATRO_GetPackageDelayTime(0, ref value);
             Assert.Equal(0, value);
