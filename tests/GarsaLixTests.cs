@@ -86,7 +86,7 @@ namespace Tests
 
         static CVTGE_Camera Camera(Form_Children child)
         {
-            return (CVTGE_Camera)typeof(Form_Children).GetField("m_pCamera", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(child);
+            return (CVTGE_Camera)Private(child, "m_pCamera");
         }
 
         static object Private(object o, string field)
