@@ -23,13 +23,13 @@ typedef struct { int32_t nWidth, nHeight, nBit; } FRAME_INFO;
 /* The record of _tagGigECameraInfo (QUARATRO_API.cs), field by field. */
 typedef struct {
     uint16_t version_major, version_minor;
-    uint64_t device_mode;
+    uint32_t device_mode;
     uint16_t reserved0;
     uint8_t MAC_ADDR[6];
-    uint64_t IP_CONFIG, IP_CONFIG_CURRENT;
-    uint64_t IP_ADDR_RESERVED[3], IP_ADDR;
-    uint64_t MASK_RESERVED[3], IP_MASK;
-    uint64_t GATEWAY_RESERVED[3], GATEWAY;
+    uint32_t IP_CONFIG, IP_CONFIG_CURRENT;
+    uint32_t IP_ADDR_RESERVED[3], IP_ADDR;
+    uint32_t MASK_RESERVED[3], IP_MASK;
+    uint32_t GATEWAY_RESERVED[3], GATEWAY;
     char MANUFACTURER_NAME[32], MODEL_NAME[32], DEVICT_VERSION[32], MANUFACTURER_INFO[48];
     char SERIAL_NUMBER[16], USER_DEFINE[16];
 } GIGE_CAMERA_INFO;
@@ -427,15 +427,16 @@ int QUARATRO_SetDoAE(int nIndex, int nMode, int bAE, DL_AUTOCALLBACK pCallBack, 
     return 0;
 }
 
+/* AWB: reports the red and blue gains to the callback each time a balance is asked for. */
 int QUARATRO_SetDoAWB(int nIndex, int nReCount, int bAWB, DL_AUTOCALLBACK pCallBack, void *lpContext)
 {
     CAMERA *c = opened(nIndex);
     (void)nReCount;
-    (void)pCallBack;
-    (void)lpContext;
     if (!c)
         return -1;
     c->awb = bAWB;
+    if (bAWB && pCallBack)
+        pCallBack(c->gain_r, c->gain_b, lpContext);
     return 0;
 }
 

@@ -134,6 +134,10 @@ namespace Tests
             Start(CMOS_130MG, QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CCD_140C, (QUARATRO_CAMERA_TYPE)0x7F);
             Assert.Equal(new object[] { "VT-EXGM1300GS", "QUARATRO-EXGC1400D", "QUARATRO_UNKNOW" }, Selector(main).Items.Cast<object>());
             Assert.Equal(0, Selector(main).SelectedIndex);
+
+            _tagGigECameraInfo info = new _tagGigECameraInfo();
+            Assert.Equal(0, CVTGE_Camera.GetCameraInfo(1, ref info));
+            Assert.Equal("0x00020003", System.Text.Encoding.ASCII.GetString((byte[])typeof(_tagGigECameraInfo).GetField("MODEL_NAME", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(info), 0, 10));
         }
 
         [Fact]
@@ -206,6 +210,8 @@ namespace Tests
             Form_Children child = Link(CMOS_130CG);
             Tool(child, "Capture_Start").PerformClick();
             Assert.False(Button(child, "Capture_Start").Checked);
+            Assert.NotEqual(0, Camera(child).CaptureStart());
+            Assert.False(Camera(child).IsCapture());
 
             Tool(child, "Video_Start").PerformClick();
             Tool(child, "Capture_Start").PerformClick();
@@ -245,6 +251,13 @@ namespace Tests
             uint chosen = 0;
             DllFunction.QUARATRO_GetExposure(0, ref chosen);
             Assert.NotEqual(480u, chosen);
+            Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Expouse").Text);
+
+            Tool(main, "toolStripButton_Link").PerformClick();
+            Enter(child, "textBox_Expouse", "1000");
+            Tool(child, "AE").PerformClick();
+            Pump(200);
+            DllFunction.QUARATRO_GetExposure(0, ref chosen);
             Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Expouse").Text);
         }
 
@@ -314,6 +327,8 @@ namespace Tests
             Assert.False(Button(child, "VideoStretch").Checked);
             Assert.True(split.Panel2.AutoScroll);
             Assert.Equal(new Size(1280, 1024), video.Size);
+            Get<ComboBox>(child, "comboBox_FilpMode").SelectedIndex = (int)QUARATRO_FLIP_MODE.QUARATRO_FLIP_LEFT90;
+            Assert.Equal(new Size(1024, 1280), video.Size);
 
             Tool(child, "VideoStretch").PerformClick();
             Assert.True(Button(child, "VideoStretch").Checked);

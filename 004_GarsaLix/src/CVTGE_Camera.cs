@@ -495,13 +495,13 @@ namespace GarsaLix
         {
             // The flag is cached before the driver call and kept even when the call fails.
             m_bAwbing = bAWB;
-            return DllFunction.QUARATRO_SetDoAWB(m_nIndex, 0, m_bAwbing, m_pAWBCallback, IntPtr.Zero);
+            return DllFunction.QUARATRO_SetDoAWB(m_nIndex, 0, m_bAwbing, m_pAWBCallback, this.Handle);
         }
 
         public int ReCountAWB()
         {
             m_bAwbing = true;
-            return DllFunction.QUARATRO_SetDoAWB(m_nIndex, 1, true, m_pAWBCallback, IntPtr.Zero);
+            return DllFunction.QUARATRO_SetDoAWB(m_nIndex, 1, true, m_pAWBCallback, this.Handle);
         }
 
         public int SetExposure(int nExp)
@@ -701,8 +701,8 @@ namespace GarsaLix
                 // parent. When the parent is smaller than the image, the origin is clamped to 0.
                 if (!m_bVideoStretch)
                 {
-                    Control.FromHandle(m_hWnd).Width = m_nWidth;
-                    Control.FromHandle(m_hWnd).Height = m_nHeight;
+                    Control.FromHandle(m_hWnd).Width = nShowWidth;
+                    Control.FromHandle(m_hWnd).Height = nShowHeight;
                     m_wSx = (nStretchWidth - nShowWidth) > 0 ? (nStretchWidth - nShowWidth) / 2 : 0;
                     m_wSy = (nStretchHeight - nShowHeight) > 0 ? (nStretchHeight - nShowHeight) / 2 : 0;
                     Control.FromHandle(m_hWnd).Left = m_wSx;
@@ -752,23 +752,22 @@ namespace GarsaLix
                 return 0;
             }
 
-            // The file name is built from unpadded date parts, for example Video_ followed by the
-            // year, month, day, hour, minute and second and then .avi. Different times can
-            // therefore produce the same name.
+            // The file name is built from date parts padded to two digits, for example Video_
+            // followed by the year, month, day, hour, minute and second and then .avi.
             string szPath = "Video_";
             DateTime time = System.DateTime.Now;
             szPath += time.Year;
-            szPath += time.Month;
-            szPath += time.Day;
-            szPath += time.Hour;
-            szPath += time.Minute;
-            szPath += time.Second;
+            szPath += time.Month.ToString("00");
+            szPath += time.Day.ToString("00");
+            szPath += time.Hour.ToString("00");
+            szPath += time.Minute.ToString("00");
+            szPath += time.Second.ToString("00");
             szPath += ".avi";
 
-            // The recording flag is set before the driver call, so it stays set even when the
-            // driver fails to start.
-            m_bCapture = true;
-            return DllFunction.QUARATRO_CaptureStart(m_nIndex, szPath);
+            // The recording flag is set only when the driver starts recording.
+            int nStatus = DllFunction.QUARATRO_CaptureStart(m_nIndex, szPath);
+            m_bCapture = nStatus == 0;
+            return nStatus;
         }
 
         public int CaptureStop()
@@ -848,11 +847,11 @@ namespace GarsaLix
             string szPath = "Trg_Shot_";
             DateTime time = System.DateTime.Now;
             szPath += time.Year;
-            szPath += time.Month;
-            szPath += time.Day;
-            szPath += time.Hour;
-            szPath += time.Minute;
-            szPath += time.Second;
+            szPath += time.Month.ToString("00");
+            szPath += time.Day.ToString("00");
+            szPath += time.Hour.ToString("00");
+            szPath += time.Minute.ToString("00");
+            szPath += time.Second.ToString("00");
 
             switch ((QUARATRO_IMG_TYPE)m_nImgType)
             {
@@ -889,9 +888,8 @@ namespace GarsaLix
             // before the child form refreshes.
             m_nExp = (int)dw1;
 
-            // The refresh goes through a static form instance, so that instance must exist
-            // whenever auto exposure is running.
-            Form_Children.s_ChildrenForm.RefBox();
+            // The refresh goes through the form that holds this camera's video window.
+            ((Form_Children)Control.FromHandle(m_hWnd).FindForm()).RefBox();
 
         }
         protected static void AE_CallBack(UInt32 dw1, UInt32 dw2, IntPtr lpContext)

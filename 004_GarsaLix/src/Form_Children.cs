@@ -441,15 +441,15 @@ namespace GarsaLix
             if (m_pCamera.IsLiveStart())
             {
                 // The file name is "Shot_" followed by the local year, month, day, hour, minute
-                // and second, appended as plain numbers without padding or separators.
+                // and second, each after the year padded to two digits, without separators.
                 string filepath = "Shot_";
                 DateTime time = System.DateTime.Now;
                 filepath += time.Year;
-                filepath += time.Month;
-                filepath += time.Day;
-                filepath += time.Hour;
-                filepath += time.Minute;
-                filepath += time.Second;
+                filepath += time.Month.ToString("00");
+                filepath += time.Day.ToString("00");
+                filepath += time.Hour.ToString("00");
+                filepath += time.Minute.ToString("00");
+                filepath += time.Second.ToString("00");
                 m_pCamera.Snap(filepath);
             }
         }
@@ -499,11 +499,10 @@ namespace GarsaLix
             if (m_pCamera == null)
                 return;
             int port = 0;
-            // A blank or unparsable port is ignored without a message. The ushort cast keeps the
-            // low 16 bits, so 70000 becomes 4464.
+            // A blank, unparsable or out-of-range port is ignored without a message.
             if (!string.IsNullOrEmpty(textBox_Port.Text.Trim()))
             {
-                if (int.TryParse(textBox_Port.Text, out port))
+                if (int.TryParse(textBox_Port.Text, out port) && port >= 0 && port <= UInt16.MaxValue)
                 {
                     if (m_pCamera.ResetPort((ushort)port) != 0)
                     {

@@ -118,9 +118,9 @@ public struct _tagGigECameraInfo
     ushort version_major;
     ushort version_minor;
     /// <summary>
-    /// C# ulong is 8 bytes, so every ulong field here takes 8 bytes of the native record.
+    /// The native record's unsigned long fields are 4 bytes wide, so each is a uint here.
     /// </summary>
-    ulong device_mode;
+    uint device_mode;
     ushort reserved0;
 
     /// <summary>
@@ -129,20 +129,20 @@ public struct _tagGigECameraInfo
     /// </summary>
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
     byte[] MAC_ADDR;
-    ulong IP_CONFIG;
-    ulong IP_CONFIG_CURRENT;
+    uint IP_CONFIG;
+    uint IP_CONFIG_CURRENT;
 
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-    ulong[] IP_ADDR_RESERVED;
-    ulong IP_ADDR;
+    uint[] IP_ADDR_RESERVED;
+    uint IP_ADDR;
 
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-    ulong[] MASK_RESERVED;
-    ulong IP_MASK;
+    uint[] MASK_RESERVED;
+    uint IP_MASK;
 
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 3)]
-    ulong[] GATEWAY_RESERVED;
-    ulong GATEWAY;
+    uint[] GATEWAY_RESERVED;
+    uint GATEWAY;
 
     /// <summary>
     /// The text fields are raw fixed-size byte arrays, not strings, so callers must find the end of
