@@ -165,7 +165,7 @@ namespace Tests
             Assert.Equal("0", Get<TextBox>(child, "textBox_DataSet").Text);
             Assert.Equal("1500", Get<TextBox>(child, "textBox_PackageSize").Text);
             Assert.True(Get<CheckBox>(child, "checkBox_Dog").Checked);
-            Assert.Equal("480", Get<TextBox>(child, "textBox_Expouse").Text);
+            Assert.Equal("480", Get<TextBox>(child, "textBox_Exposure").Text);
             Assert.Equal(32, Get<NumericUpDown>(child, "numericUpDown_Contrast").Value);
             Assert.Equal(32, Get<NumericUpDown>(child, "numericUpDown_Gain").Value);
             Assert.Equal(8, Get<NumericUpDown>(child, "numericUpDown_GainR").Value);
@@ -243,7 +243,7 @@ namespace Tests
             Form_Children child = Link(CMOS_130CG);
             Tool(child, "AE").PerformClick();
             Pump(200);
-            Assert.Equal("480", Get<TextBox>(child, "textBox_Expouse").Text);
+            Assert.Equal("480", Get<TextBox>(child, "textBox_Exposure").Text);
 
             Tool(child, "Video_Start").PerformClick();
             Tool(child, "AE").PerformClick();
@@ -251,14 +251,14 @@ namespace Tests
             uint chosen = 0;
             DllFunction.QUARATRO_GetExposure(0, ref chosen);
             Assert.NotEqual(480u, chosen);
-            Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Expouse").Text);
+            Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Exposure").Text);
 
             Tool(main, "toolStripButton_Link").PerformClick();
-            Enter(child, "textBox_Expouse", "1000");
+            Enter(child, "textBox_Exposure", "1000");
             Tool(child, "AE").PerformClick();
             Pump(200);
             DllFunction.QUARATRO_GetExposure(0, ref chosen);
-            Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Expouse").Text);
+            Assert.Equal(chosen.ToString(), Get<TextBox>(child, "textBox_Exposure").Text);
         }
 
         [Fact]
@@ -327,7 +327,7 @@ namespace Tests
             Assert.False(Button(child, "VideoStretch").Checked);
             Assert.True(split.Panel2.AutoScroll);
             Assert.Equal(new Size(1280, 1024), video.Size);
-            Get<ComboBox>(child, "comboBox_FilpMode").SelectedIndex = (int)QUARATRO_FLIP_MODE.QUARATRO_FLIP_LEFT90;
+            Get<ComboBox>(child, "comboBox_FlipMode").SelectedIndex = (int)QUARATRO_FLIP_MODE.QUARATRO_FLIP_LEFT90;
             Assert.Equal(new Size(1024, 1280), video.Size);
 
             Tool(child, "VideoStretch").PerformClick();
@@ -399,11 +399,11 @@ namespace Tests
         public void Exposure_IsSetAndReadBack()
         {
             Form_Children child = Link(CMOS_130CG);
-            Enter(child, "textBox_Expouse", "1234");
+            Enter(child, "textBox_Exposure", "1234");
             uint exposure = 0;
             DllFunction.QUARATRO_GetExposure(0, ref exposure);
             Assert.Equal(1234u, exposure);
-            Assert.Equal("1234", Get<TextBox>(child, "textBox_Expouse").Text);
+            Assert.Equal("1234", Get<TextBox>(child, "textBox_Exposure").Text);
         }
 
         [Fact]
@@ -440,7 +440,7 @@ namespace Tests
             Assert.Equal(new Size(1024, 768), SavedSize("Shot_*.bmp"));
 
             Get<ComboBox>(child, "comboBox_ZoomMode").SelectedIndex = 1;
-            Get<ComboBox>(child, "comboBox_FilpMode").SelectedIndex = 4;
+            Get<ComboBox>(child, "comboBox_FlipMode").SelectedIndex = 4;
             Get<ComboBox>(child, "comboBox_Picture").SelectedIndex = 2;
             Tool(child, "Snap").PerformClick();
             Assert.Equal(new Size(384, 512), SavedSize("Shot_*.tif"));

@@ -69,7 +69,7 @@ namespace GarsaLix
             this.label17 = new System.Windows.Forms.Label();
             this.comboBox_ColorMode = new System.Windows.Forms.ComboBox();
             this.label16 = new System.Windows.Forms.Label();
-            this.comboBox_FilpMode = new System.Windows.Forms.ComboBox();
+            this.comboBox_FlipMode = new System.Windows.Forms.ComboBox();
             this.label15 = new System.Windows.Forms.Label();
             this.comboBox_Resolution = new System.Windows.Forms.ComboBox();
             this.label14 = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace GarsaLix
             this.label8 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.textBox_Expouse = new System.Windows.Forms.TextBox();
+            this.textBox_Exposure = new System.Windows.Forms.TextBox();
             this.numericUpDown_Gain = new System.Windows.Forms.NumericUpDown();
             this.label4 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
@@ -241,7 +241,7 @@ namespace GarsaLix
             this.VideoStretch.Name = "VideoStretch";
             this.VideoStretch.Size = new System.Drawing.Size(23, 22);
             this.VideoStretch.Text = "toolStripButton1";
-            this.VideoStretch.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.VideoStretch.Click += new System.EventHandler(this.VideoStretch_Click);
             // 
             // Trigger_Save
             // 
@@ -399,7 +399,7 @@ namespace GarsaLix
             this.groupBox2.Controls.Add(this.label17);
             this.groupBox2.Controls.Add(this.comboBox_ColorMode);
             this.groupBox2.Controls.Add(this.label16);
-            this.groupBox2.Controls.Add(this.comboBox_FilpMode);
+            this.groupBox2.Controls.Add(this.comboBox_FlipMode);
             this.groupBox2.Controls.Add(this.label15);
             this.groupBox2.Controls.Add(this.comboBox_Resolution);
             this.groupBox2.Controls.Add(this.label14);
@@ -573,21 +573,21 @@ namespace GarsaLix
             this.label16.TabIndex = 4;
             this.label16.Text = "Color Mode";
             // 
-            // comboBox_FilpMode
+            // comboBox_FlipMode
             // 
-            this.comboBox_FilpMode.FormattingEnabled = true;
-            this.comboBox_FilpMode.Items.AddRange(new object[] {
+            this.comboBox_FlipMode.FormattingEnabled = true;
+            this.comboBox_FlipMode.Items.AddRange(new object[] {
             "正常模式",
             "水平翻转",
             "垂直翻转",
             "旋转180度",
             "左转90度",
             "右转90度"});
-            this.comboBox_FilpMode.Location = new System.Drawing.Point(77, 39);
-            this.comboBox_FilpMode.Name = "comboBox_FilpMode";
-            this.comboBox_FilpMode.Size = new System.Drawing.Size(121, 20);
-            this.comboBox_FilpMode.TabIndex = 3;
-            this.comboBox_FilpMode.SelectedIndexChanged += new System.EventHandler(this.comboBox_FilpMode_SelectedIndexChanged);
+            this.comboBox_FlipMode.Location = new System.Drawing.Point(77, 39);
+            this.comboBox_FlipMode.Name = "comboBox_FlipMode";
+            this.comboBox_FlipMode.Size = new System.Drawing.Size(121, 20);
+            this.comboBox_FlipMode.TabIndex = 3;
+            this.comboBox_FlipMode.SelectedIndexChanged += new System.EventHandler(this.comboBox_FlipMode_SelectedIndexChanged);
             // 
             // label15
             // 
@@ -634,7 +634,7 @@ namespace GarsaLix
             this.groupBox1.Controls.Add(this.label8);
             this.groupBox1.Controls.Add(this.label10);
             this.groupBox1.Controls.Add(this.label2);
-            this.groupBox1.Controls.Add(this.textBox_Expouse);
+            this.groupBox1.Controls.Add(this.textBox_Exposure);
             this.groupBox1.Controls.Add(this.numericUpDown_Gain);
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.Controls.Add(this.label9);
@@ -830,13 +830,13 @@ namespace GarsaLix
             this.label2.TabIndex = 5;
             this.label2.Text = "Exposure";
             // 
-            // textBox_Expouse
+            // textBox_Exposure
             // 
-            this.textBox_Expouse.Location = new System.Drawing.Point(76, 99);
-            this.textBox_Expouse.Name = "textBox_Expouse";
-            this.textBox_Expouse.Size = new System.Drawing.Size(100, 21);
-            this.textBox_Expouse.TabIndex = 9;
-            this.textBox_Expouse.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_Expouse_KeyDown);
+            this.textBox_Exposure.Location = new System.Drawing.Point(76, 99);
+            this.textBox_Exposure.Name = "textBox_Exposure";
+            this.textBox_Exposure.Size = new System.Drawing.Size(100, 21);
+            this.textBox_Exposure.TabIndex = 9;
+            this.textBox_Exposure.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_Exposure_KeyDown);
             // 
             // numericUpDown_Gain
             // 
@@ -1032,7 +1032,7 @@ namespace GarsaLix
         private System.Windows.Forms.Button button_Compressor;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox textBox_Expouse;
+        private System.Windows.Forms.TextBox textBox_Exposure;
         private System.Windows.Forms.NumericUpDown numericUpDown_Contrast;
         private System.Windows.Forms.TextBox textBox_DataSet;
         private System.Windows.Forms.Label label5;
@@ -1051,7 +1051,7 @@ namespace GarsaLix
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.ComboBox comboBox_FilpMode;
+        private System.Windows.Forms.ComboBox comboBox_FlipMode;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.ComboBox comboBox_Resolution;
         private System.Windows.Forms.Label label14;

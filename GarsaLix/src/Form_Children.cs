@@ -29,7 +29,7 @@ namespace GarsaLix
         public delegate void SetTextCallback();
         public void RefEditBox()
         {
-            textBox_Expouse.Text = m_pCamera.GetExposure().ToString();
+            textBox_Exposure.Text = m_pCamera.GetExposure().ToString();
         }
         /// <summary>
         /// RefEditBox is handed to m_pCamera.BeginInvoke rather than called directly.
@@ -195,7 +195,7 @@ namespace GarsaLix
                 #endregion
                 #region 初始化一系列图像参数
                 QUARATRO_COLOR_TYPE colorType;
-                textBox_Expouse.Text = m_pCamera.GetExposure().ToString();
+                textBox_Exposure.Text = m_pCamera.GetExposure().ToString();
                 // NumericUpDown.Value throws ArgumentOutOfRangeException outside the designer
                 // ranges: Contrast 1–64, Gain 16–63, R/G/B 1–63. The per-model switch below widens
                 // these ranges only after these reads. Each assignment that changes the value
@@ -311,7 +311,7 @@ namespace GarsaLix
                 // Each SelectedIndex assignment fires its handler, which writes the value back to
                 // the camera. The camera's index must fall within the item count or the assignment
                 // throws: Flip 0–5, Colour 0–5, Image 0–3, Cap 0–2, Zoom 0–2, Trigger 0–2.
-                comboBox_FilpMode.SelectedIndex = m_pCamera.GetFlipMode();
+                comboBox_FlipMode.SelectedIndex = m_pCamera.GetFlipMode();
                 comboBox_ColorMode.SelectedIndex = m_pCamera.GetColorMode();
 
                 comboBox_Picture.SelectedIndex = m_pCamera.GetImgType();
@@ -378,13 +378,13 @@ namespace GarsaLix
         }
 
         #region 左侧菜单触发的事件
-        private void comboBox_FilpMode_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_FlipMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (m_pCamera == null)
                 return;
 
             // 设置机内图像翻转
-            m_pCamera.SetFlipMode(comboBox_FilpMode.SelectedIndex);
+            m_pCamera.SetFlipMode(comboBox_FlipMode.SelectedIndex);
 
             this.Refresh();
         }
@@ -578,19 +578,19 @@ namespace GarsaLix
                 }
             }
         }
-        private void textBox_Expouse_KeyDown(object sender, KeyEventArgs e)
+        private void textBox_Exposure_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
                 if (m_pCamera == null)
                     return;
                 int exp = 0;
-                if (!string.IsNullOrEmpty(textBox_Expouse.Text.Trim()) && int.TryParse(textBox_Expouse.Text, out exp))
+                if (!string.IsNullOrEmpty(textBox_Exposure.Text.Trim()) && int.TryParse(textBox_Exposure.Text, out exp))
                 {
                     // The box then shows the exposure read back from the camera, not the typed
                     // number.
                     m_pCamera.SetExposure(exp);
-                    this.textBox_Expouse.Text = m_pCamera.GetExposure().ToString();
+                    this.textBox_Exposure.Text = m_pCamera.GetExposure().ToString();
                 }
             }
         }
@@ -738,7 +738,7 @@ namespace GarsaLix
 
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void VideoStretch_Click(object sender, EventArgs e)
         {
             if (m_pCamera == null)
                 return;
