@@ -807,8 +807,6 @@ namespace GarsaLix
 
         public int GetGainAll() { return m_nGain[0]; }
 
-        public int GetGapMode() { return m_nCapMode; }
-
         public int GetGainR() { return m_GainR; }
 
         public int GetGainG() { return m_GainG; }
@@ -1195,7 +1193,7 @@ namespace GarsaLix
             return 0;
         }
 
-        public int GetTrggerMode()
+        public int GetTriggerMode()
         {
             return (int)m_TriggerMode;
         }

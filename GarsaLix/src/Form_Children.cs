@@ -321,7 +321,7 @@ namespace GarsaLix
                 comboBox_ValidbitOff.SelectedIndex = m_pCamera.GetValidBitsOff();
                 comboBox_AELevel.SelectedIndex = (int)m_pCamera.GetAE_Level();
                 comboBox_ZoomMode.SelectedIndex = m_pCamera.GetZoomMode();
-                comboBox_TriggerMode.SelectedIndex = m_pCamera.GetTrggerMode();
+                comboBox_TriggerMode.SelectedIndex = m_pCamera.GetTriggerMode();
 
                 // Maximum must be set before Value, since TrackBar.Value throws when the value is
                 // outside Minimum..Maximum. The offset range depends on the current resolution.

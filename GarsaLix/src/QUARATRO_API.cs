@@ -155,7 +155,7 @@ public struct _tagGigECameraInfo
     byte[] MODEL_NAME;
 
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
-    byte[] DEVICT_VERSION;
+    byte[] DEVICE_VERSION;
 
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 48)]
     byte[] MANUFACTURER_INFO;
