@@ -240,10 +240,10 @@ namespace GarsaLix
                         trackBar_Xoff.Enabled = false;
                         trackBar_Yoff.Enabled = false;
                         numericUpDown_Gain.Enabled = true;
-                        // Two raw type codes get a minimum gain of 100, and the rest of this group
+                        // The two 200C models get a minimum gain of 100, and the rest of this group
                         // gets 1. Raising Minimum above the current Value lifts Value to the new
                         // Minimum, which fires ValueChanged and sends that gain to the camera.
-                        if (uCameraType == 0x00020002 || uCameraType == 0x00020000)
+                        if ((QUARATRO_CAMERA_TYPE)uCameraType == QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CCD_200C_II || (QUARATRO_CAMERA_TYPE)uCameraType == QUARATRO_CAMERA_TYPE.QUARATRO_CAMERA_CCD_200C)
                             numericUpDown_Gain.Minimum = 100;
                         else
                             numericUpDown_Gain.Minimum = 1;
