@@ -163,13 +163,13 @@ namespace AxElnoRo
             return returnValue;
         }
         
-        public virtual int SetFlipMode(int nFilpMode)
+        public virtual int SetFlipMode(int nFlipMode)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFlipMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetFlipMode(nFilpMode);
+            int returnValue = this.ocx.SetFlipMode(nFlipMode);
             return returnValue;
         }
         
@@ -183,13 +183,13 @@ namespace AxElnoRo
             return returnValue;
         }
         
-        public virtual int SetSpeedMode(int nSeepMode)
+        public virtual int SetSpeedMode(int nSpeedMode)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSpeedMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetSpeedMode(nSeepMode);
+            int returnValue = this.ocx.SetSpeedMode(nSpeedMode);
             return returnValue;
         }
         

@@ -181,7 +181,7 @@ namespace ElnoRo
         
         [DispId(36)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int SetFlipMode(int nFilpMode);
+        int SetFlipMode(int nFlipMode);
         
         [DispId(37)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -189,7 +189,7 @@ namespace ElnoRo
         
         [DispId(38)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int SetSpeedMode(int nSeepMode);
+        int SetSpeedMode(int nSpeedMode);
         
         [DispId(39)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -93,11 +93,11 @@ namespace ElnoRo
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23)]
         public virtual extern int SetCapMode(int nCapMode);
         [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern int SetFlipMode(int nFilpMode);
+        public virtual extern int SetFlipMode(int nFlipMode);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x25)]
         public virtual extern int SetZoomMode(int nZoomMode);
         [DispId(0x26), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern int SetSpeedMode(int nSeepMode);
+        public virtual extern int SetSpeedMode(int nSpeedMode);
         [DispId(0x27), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int SetColorMode(int nColorMode);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(40)]
