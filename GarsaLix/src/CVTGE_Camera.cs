@@ -298,16 +298,12 @@ namespace GarsaLix
             // This is the largest horizontal offset that keeps the collection window inside the
             // full sensor. For example, a full width of 1280 with a collection width of 640 allows
             // an offset of up to 640.
-            int nMax = m_lpResolution[0].m_width - m_nCollectionWidth;
-
-            return nMax;
+            return m_lpResolution[0].m_width - m_nCollectionWidth;
         }
 
         public int GetOffV_Max()
         {
-            int nMax = m_lpResolution[0].m_height - m_nCollectionHeight;
-
-            return nMax;
+            return m_lpResolution[0].m_height - m_nCollectionHeight;
         }
 
         public bool IsCapture()
@@ -448,8 +444,6 @@ namespace GarsaLix
 
             using (Image image = Image.FromFile(szFile))
             {
-                int nWidth = image.Width;
-                int nHeight = image.Height;
             }
 
             return 0;
@@ -1182,7 +1176,7 @@ namespace GarsaLix
         {
             // The cached trigger mode changes only when the driver accepts the new mode. A refusal
             // returns -1.
-            if ((0 == DllFunction.QUARATRO_SetTriggerMode(m_nIndex, (QUARATRO_TRIGGER_MODE)nTrg)))
+            if (0 == DllFunction.QUARATRO_SetTriggerMode(m_nIndex, (QUARATRO_TRIGGER_MODE)nTrg))
             {
                 m_TriggerMode = (QUARATRO_TRIGGER_MODE)nTrg;
             }

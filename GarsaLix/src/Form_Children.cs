@@ -190,8 +190,7 @@ namespace GarsaLix
                 m_pCamera.GetPackageDelayTime(ref packageDelay);
                 textBox_DataSet.Text = packageDelay.ToString();
 
-                int packageSize = m_pCamera.GetPackageSize();
-                textBox_PackageSize.Text = packageSize.ToString();
+                textBox_PackageSize.Text = m_pCamera.GetPackageSize().ToString();
                 #endregion
                 #region 初始化一系列图像参数
                 QUARATRO_COLOR_TYPE colorType;
